@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+
+namespace Expressao_lambdas
+{
+    class Program
+    {
+        static Action<int> action;
+        static void Main(string[] args)
+        {
+
+            List<int> c = new List<int> { 3, 6, 5, 2, 11, 8, 7, 13 };
+           // Prints True for odd; a negative odd would give -1 and print False.
+           c.ToList().ForEach(n => Console.WriteLine(n % 2 == 1));
+            // Keeps the console window open until a key is pressed.
+            Console.ReadKey();
+        }
+    }
+
+}
