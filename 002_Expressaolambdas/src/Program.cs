@@ -12,8 +12,8 @@ namespace Expressao_lambdas
         {
 
             List<int> c = new List<int> { 3, 6, 5, 2, 11, 8, 7, 13 };
-           // Prints True for odd; a negative odd would give -1 and print False.
-           c.ToList().ForEach(n => Console.WriteLine(n % 2 == 1));
+           // Prints True for odd, negative ones included.
+           c.ToList().ForEach(n => Console.WriteLine(n % 2 != 0));
             // Keeps the console window open until a key is pressed.
             Console.ReadKey();
         }
