@@ -10,11 +10,11 @@ namespace Metodo_Anonimo
             List<string> lista = new List<string>() { "Ana", "Bruno", "Carla", "Daniela", "Marta" };
             // Find returns the first match in list order, or null if none; only "Marta" matches
             // here.
-            string nomeFormatado = lista.Find(nome => nome.StartsWith("M"));
+            string nomeEncontrado = lista.Find(nome => nome.StartsWith("M"));
 
             // StartsWith("M") is culture-sensitive and case-sensitive, so lowercase names would
             // not match.
-            Console.WriteLine(nomeFormatado);
+            Console.WriteLine(nomeEncontrado);
             Console.ReadKey();
         }
     }
