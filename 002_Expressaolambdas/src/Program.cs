@@ -11,9 +11,9 @@ namespace Expressao_lambdas
         static void Main(string[] args)
         {
 
-            List<int> c = new List<int> { 3, 6, 5, 2, 11, 8, 7, 13 };
+            List<int> numeros = new List<int> { 3, 6, 5, 2, 11, 8, 7, 13 };
            // Prints True for odd, negative ones included.
-           c.ToList().ForEach(n => Console.WriteLine(n % 2 != 0));
+           numeros.ToList().ForEach(n => Console.WriteLine(n % 2 != 0));
             // Keeps the console window open until a key is pressed.
             Console.ReadKey();
         }
