@@ -7,7 +7,6 @@ namespace Expressao_lambdas
 {
     class Program
     {
-        static Action<int> action;
         static void Main(string[] args)
         {
 
